@@ -27,10 +27,7 @@ namespace Iss.Schemas
 		private string[] ValidateXml(Stream stream)
 		{
 			var xmlTextReader = new XmlTextReader(stream);
-			// A null resolver stops the reader from fetching external DTDs or entities.
-			xmlTextReader.XmlResolver = null;
 			var xmlValidatingReader = new XmlValidatingReader(xmlTextReader);
-			xmlValidatingReader.XmlResolver = null;
 			xmlValidatingReader.Schemas.Add(_schemas);
 			xmlValidatingReader.ValidationType = ValidationType.Schema;
 			xmlValidatingReader.ValidationEventHandler += xmlValidatingReader_ValidationEventHandler;

@@ -43,14 +43,12 @@ namespace Iss.Schemas
 		public static string[] Validate(string path)
 		{			
 			// A new instance per call gives each document its own error list.
-			var _validation = new XmlSchemaValidation();
-			return _validation.ValidateXml(path);
+			return new XmlSchemaValidation().ValidateXml(path);
 		}
 		
 		public static string[] Validate(Stream stream)
 		{
-			var _validation = new XmlSchemaValidation();
-			return _validation.ValidateXml(stream);
+			return new XmlSchemaValidation().ValidateXml(stream);
 		}
 		
 		void xmlValidatingReader_ValidationEventHandler(object sender, ValidationEventArgs e)

@@ -17,9 +17,8 @@ namespace Iss.Schemas
 
 			var nfseXsd = new XmlTextReader(this.GetType().Assembly.GetManifestResourceStream("Iss.Schemas.Resources.nfse.xsd"));
 			var dsigXsd = new XmlTextReader(this.GetType().Assembly.GetManifestResourceStream("Iss.Schemas.Resources.xmldsig-core-schema20020212.xsd"));
-			// The signature schema is added before the invoice schema, presumably because the
-			// invoice schema refers to signature types. Keep this order unless that dependency is
-			// removed.
+			// The signature schema is added before the invoice schema, because the invoice schema
+			// refers to signature types. Keep this order unless that dependency is removed.
 			_schemas.Add("http://www.w3.org/2000/09/xmldsig#", dsigXsd);
 			_schemas.Add("http://isscuritiba.curitiba.pr.gov.br/iss/nfse.xsd", nfseXsd);
 		}

@@ -30,7 +30,7 @@ namespace Iss.Schemas
 			xmlValidatingReader.Schemas.Add(_schemas);
 			xmlValidatingReader.ValidationType = ValidationType.Schema;
 			xmlValidatingReader.ValidationEventHandler += xmlValidatingReader_ValidationEventHandler;
-			while (xmlValidatingReader.Read()) { };
+			while (xmlValidatingReader.Read()) { }
 			return _errors.ToArray();
 		}
 		
